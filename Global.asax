@@ -1,0 +1,1 @@
+<%@ Application Inherits="SyncfusionMvcApplication2.MvcApplication" %>
